@@ -16,6 +16,7 @@ public class Settings : MonoBehaviour
     // Use this for initialization
     void Start()
     {
+        soundbutton = FindObjectOfType<SoundButton>();
     }
 
 
