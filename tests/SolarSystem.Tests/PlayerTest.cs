@@ -36,15 +36,27 @@ public abstract class PlayerTest
     protected static IEnumerable<Body> Bodies(params string[] rows) => rows.Select(row => row.Split(' ')).Select(w =>
         new Body(w[0], w[1], w[2], w[3], w[4], w.Skip(5).Select(s => s.Split(':')).Select(s => (s[0], s[1])).ToArray()));
 
-    /// <summary>Clicks each section with every section panel of the body open first, and checks that only
-    /// its own panel stays open.</summary>
-    protected static void OpenEachSection(object script, Body body)
+    protected static void SetActive(bool value, params string[] names)
+    {
+        names.Where(n => n != "-").ToList().ForEach(n => Player.Find(n).SetActive(value));
+    }
+
+    /// <summary>Clicks each section, with the body's close button and Round model shown and its Inside
+    /// model hidden first, and where sections close each other, every section panel open first. Checks
+    /// that its panel opens (the only one where sections close each other), the close button hides and
+    /// the Inside model, where the body has one, takes the Round one's place.</summary>
+    protected static void OpenEachSection(object script, Body body, bool closesOthers = true)
     {
         foreach (var (method, panel) in body.Sections)
         {
-            body.Sections.ToList().ForEach(s => Player.Find(s.Panel).SetActive(true));
+            SetActive(closesOthers, body.Sections.Select(s => s.Panel).ToArray());
+            SetActive(true, body.Cross, body.Round);
+            SetActive(false, body.Inside);
             Click(script, method);
-            Assert.All(body.Sections, s => Assert.True(s.Panel == panel == Active(s.Panel), s.Panel + " after " + method));
+            Assert.All(body.Sections, s => Assert.True(s.Panel == panel ? Active(s.Panel) : !closesOthers || !Active(s.Panel), s.Panel + " after " + method));
+            AssertActive(false, body.Cross);
+            AssertActive(true, body.Inside);
+            AssertActive(body.Inside == "-", body.Round);
         }
     }
 }

@@ -114,8 +114,6 @@ public class SceneTests : PlayerTest
             AssertActive(false, "planetPanel", "planetModel");
 
             OpenEachSection(planets, planet);
-            AssertActive(true, planet.Inside);
-            AssertActive(false, planet.Round, planet.Cross);
 
             planets.CrossingPlanetPanels();
             AssertActive(false, planet.Sections.Select(s => s.Panel).ToArray());
@@ -148,12 +146,7 @@ public class SceneTests : PlayerTest
             Assert.Equal(planet.Entry == "Murcury", Active("lightEnabled"));
             Assert.Equal(planet.Entry != "Murcury", Active("planetModel"));
 
-            foreach (var (method, panel) in planet.Sections)
-            {
-                Click(inside, method);
-                AssertActive(true, panel, planet.Inside);
-                AssertActive(false, planet.Round);
-            }
+            OpenEachSection(inside, planet with { Cross = "-" }, false);
             inside.CrossingPlanetPanels();
             AssertActive(false, planet.Sections.Select(s => s.Panel).ToArray());
 
@@ -192,11 +185,9 @@ public class SceneTests : PlayerTest
             AssertActive(true, body.Panel, body.Round);
             AssertActive(false, "smallBodiesPanel", "smallBodiesObjects");
 
-            OpenEachSection(small, body);
-            AssertActive(false, body.Cross, "smallBodiesObjects");
             // Ceres and Pluto swap to their Inside model; the others keep the Round one.
-            AssertActive(true, body.Inside);
-            Assert.Equal(body.Inside == "-", Active(body.Round));
+            OpenEachSection(small, body);
+            AssertActive(false, "smallBodiesObjects");
 
             small.CrossingSmallBodiesPanels();
             AssertActive(false, body.Sections.Select(s => s.Panel).ToArray());
@@ -233,7 +224,6 @@ public class SceneTests : PlayerTest
             Assert.Equal(region.Entry == "KuiperBelt", Active("regionSolarSystem"));
 
             OpenEachSection(regions, region);
-            AssertActive(false, region.Cross);
 
             regions.CrossingRegionsPanels();
             AssertActive(false, region.Sections.Select(s => s.Panel).ToArray());
