@@ -73,7 +73,7 @@ static class Program
                 Player.Key(Enum.TryParse(w[1], out KeyCode key) ? key : throw new ArgumentException("no key named " + w[1]));
                 break;
             case "touch":
-                Player.Touches(Enumerable.Range(0, (w.Length - 1) / 2).Select(i => new Vector2(Number(w[2 * i + 1]), Number(w[2 * i + 2]))).ToArray());
+                Player.Touches(w.Length % 2 == 0 ? throw new ArgumentException("usage: touch x y [x y ...]") : Enumerable.Range(0, (w.Length - 1) / 2).Select(i => new Vector2(Number(w[2 * i + 1]), Number(w[2 * i + 2]))).ToArray());
                 break;
             case "drag":
                 Player.Drag(Find(w[1]), Number(w[2]), Number(w[3]));
@@ -165,7 +165,7 @@ static class Program
         return Triple((float)Degrees(x), (float)Degrees(y), (float)Degrees(z));
     }
 
-    static double Degrees(double radians) => (radians * 180 / Math.PI % 360 + 360) % 360;
+    static double Degrees(double radians) => (Math.Round(radians * 180 / Math.PI, 2) % 360 + 360) % 360;
 
     static string Triple(float x, float y, float z) => "(" + Text(x) + ", " + Text(y) + ", " + Text(z) + ")";
 
