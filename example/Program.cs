@@ -5,7 +5,6 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -115,14 +114,7 @@ static class Program
         Component script = Player.Find(type) ?? throw new ArgumentException("no " + parts[0] + " in the scene");
         MethodInfo method = type.GetMethod(parts[1], BindingFlags.Public | BindingFlags.Instance, Type.EmptyTypes)
             ?? throw new ArgumentException("no public method " + parts[0] + "." + parts[1]);
-        try
-        {
-            method.Invoke(script, null);
-        }
-        catch (TargetInvocationException e)
-        {
-            ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-        }
+        method.Invoke(script, BindingFlags.DoNotWrapExceptions, null, null, null);
     }
 
     static void Show()

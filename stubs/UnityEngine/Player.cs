@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using UnityEngine.UI;
 
 namespace UnityEngine
@@ -194,14 +193,7 @@ namespace UnityEngine
         static void Send(Component target, string methodName)
         {
             MethodInfo method = target.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
-            try
-            {
-                method?.Invoke(target, null);
-            }
-            catch (TargetInvocationException e)
-            {
-                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-            }
+            method?.Invoke(target, BindingFlags.DoNotWrapExceptions, null, null, null);
         }
 
         static void Fill(Component script)
