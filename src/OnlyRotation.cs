@@ -14,7 +14,7 @@ public class OnlyRotation : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        rotX = rotSpeed * Time.deltaTime * 0.0174532924f;
+        rotX = rotSpeed * Time.deltaTime;
         //scaling with Time.deltaTime keeps the rotation at a constant speed
         transform.Rotate(Vector3.up, -rotX);
     }

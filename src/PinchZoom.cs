@@ -28,7 +28,7 @@ public class PinchZoom : MonoBehaviour
             if (Camera.main.orthographic)
                 Camera.main.orthographicSize += zoom;
             else
-                Camera.main.transform.Translate(0, 0, zoom);
+                Camera.main.transform.Translate(0, 0, -zoom);
 
             previousDistance = distance;
         }

@@ -21,11 +21,10 @@ public class RotationReverse : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-        // Transform.Rotate takes degrees, so this value is scaled down: rotSpeed 10 over a 0.016 s
-        // frame gives 0.16, and about 0.0028 after Deg2Rad.
-        rotX = rotSpeed * Time.deltaTime * Mathf.Deg2Rad;
+        // Transform.Rotate takes degrees: rotSpeed 10 over a 0.016 s frame gives 0.16.
+        rotX = rotSpeed * Time.deltaTime;
        
-        rotY = rotSpeed * Time.deltaTime * Mathf.Deg2Rad;
+        rotY = rotSpeed * Time.deltaTime;
 
         transform.Rotate(Vector3.forward, -rotX);
         transform.Rotate(Vector3.up, rotY);

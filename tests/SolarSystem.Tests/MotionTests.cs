@@ -12,8 +12,8 @@ public class MotionTests : PlayerTest
     [Theory]
     [InlineData(typeof(EarthRotation), 20f)]
     [InlineData(typeof(MercuryRotate), 2f)]
-    [InlineData(typeof(OnlyRotation), 0.017453f)]
-    [InlineData(typeof(RotationReverse), 0.024682f)]
+    [InlineData(typeof(OnlyRotation), 1f)]
+    [InlineData(typeof(RotationReverse), 1.414205f)]
     public void ModelsSpinByTheirSpeedTimesTheFrameTime(Type script, float degrees)
     {
         Transform model = Player.Add(script).transform;
@@ -55,12 +55,12 @@ public class MotionTests : PlayerTest
         Player.Touches(new Vector2(100, 100), new Vector2(300, 100));
         Assert.Equal(-10, Camera.transform.position.z);
         Player.Touches(new Vector2(100, 100), new Vector2(400, 100));
-        Assert.Equal(-10 - 100 / 60f, Camera.transform.position.z, 1e-4);
+        Assert.Equal(-10 + 100 / 60f, Camera.transform.position.z, 1e-4);
 
         Camera.orthographic = true;
         Player.Touches(new Vector2(100, 100), new Vector2(340, 100));
         Assert.Equal(5 + 60 / 60f, Camera.orthographicSize, 1e-4);
-        Assert.Equal(-10 - 100 / 60f, Camera.transform.position.z, 1e-4);
+        Assert.Equal(-10 + 100 / 60f, Camera.transform.position.z, 1e-4);
     }
 
     [Fact]

@@ -279,6 +279,13 @@ public class SceneTests : PlayerTest
         Assert.True(stars.sunInDethPanel.activeSelf && stars.sunInside.activeSelf);
         Assert.False(stars.sunAllIt.activeSelf);
         Assert.Null(Player.Find("sunInDethPanel"));
+
+        // The "stars" scene that replaces it opens the same panels when it starts.
+        Player.Add<StarsScript>();
+        Player.Add(typeof(SunClicked));
+        Player.Frame();
+        AssertActive(true, "sunInDethPanel", "sunInside");
+        AssertActive(false, "sunAllIt");
     }
 
     [Theory]
