@@ -16,7 +16,7 @@ public class Settings : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        soundbutton = FindObjectOfType<SoundButton>();
+        soundButton = FindObjectOfType<SoundButton>();
     }
 
 
@@ -43,9 +43,9 @@ public class Settings : MonoBehaviour
 
     public void MusicToAllScenes()
     {
-        soundbutton.PauseMusic();
+        soundButton.PauseMusic();
     }
-    private SoundButton soundbutton;
+    private SoundButton soundButton;
 
 
 
@@ -65,15 +65,15 @@ public class Settings : MonoBehaviour
         string body = "https://play.google.com/store/apps/details?id=" + Application.identifier;
 
         AndroidJavaClass intentClass = new AndroidJavaClass("android.content.Intent");
-        AndroidJavaObject shareObject = new AndroidJavaObject("android.content.Intent");
+        AndroidJavaObject intentObject = new AndroidJavaObject("android.content.Intent");
 
         // setType and putExtra return the Intent itself, so these calls are typed as returning
         // AndroidJavaObject.
-        shareObject.Call<AndroidJavaObject>("setAction", intentClass.GetStatic<string>("ACTION_SEND"));
-        shareObject.Call<AndroidJavaObject>("setType", "text/plain");
+        intentObject.Call<AndroidJavaObject>("setAction", intentClass.GetStatic<string>("ACTION_SEND"));
+        intentObject.Call<AndroidJavaObject>("setType", "text/plain");
 
-        shareObject.Call<AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_SUBJECT"), subject);
-        shareObject.Call<AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_TEXT"), body);
+        intentObject.Call<AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_SUBJECT"), subject);
+        intentObject.Call<AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_TEXT"), body);
 
         // startActivity needs a Context, so the current Unity activity is fetched from
         // UnityPlayer.
@@ -82,8 +82,8 @@ public class Settings : MonoBehaviour
 
         // createChooser wraps the intent so the user always picks the target app, even if a
         // default is set.
-        AndroidJavaObject chosenShared = intentClass.CallStatic<AndroidJavaObject>("createChooser", shareObject, "Share Via");
-        currentActivity.Call("startActivity", chosenShared);
+        AndroidJavaObject chooser = intentClass.CallStatic<AndroidJavaObject>("createChooser", intentObject, "Share Via");
+        currentActivity.Call("startActivity", chooser);
     }
 
 }

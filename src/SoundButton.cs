@@ -7,7 +7,7 @@ using UnityEngine.UI;
 /// </summary>
 public class SoundButton : MonoBehaviour
 {
-    private MusicOnOff musiconOff;
+    private MusicOnOff musicOnOff;
     public Button musicToggleButton;
     public Sprite musicOnSprite;
     public Sprite musicOffSprite;
@@ -15,13 +15,13 @@ public class SoundButton : MonoBehaviour
     void Start()
     {
         // Needs a MusicOnOff in the scene, otherwise PauseMusic fails.
-        musiconOff = FindObjectOfType<MusicOnOff>();
+        musicOnOff = FindObjectOfType<MusicOnOff>();
         UpdateIconAndVolume();
     }
 
     public void PauseMusic()
     {
-        musiconOff.ToggleSounds();
+        musicOnOff.ToggleSounds();
         // Runs after ToggleSounds, so the icon reflects whatever that call stored.
         UpdateIconAndVolume();
     }
